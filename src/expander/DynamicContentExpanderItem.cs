@@ -37,12 +37,16 @@ namespace com.ibm.team.foundation.ui.usercontrols.expander
             base(headerName, menuItemsToContribute, isExpanded, placementPriority)
         {
             // The base constructor's Expanded assignment uses the base setter, which loads
-            // nothing; an item created expanded loads only when Expanded is next set through this
-            // type.
+            // nothing, so an item created expanded loads here, after the delegate is registered.
             this.Control = userControlToEmbed;
             // Throws for a null control. The delegate lets the control switch the header style
             // through ChangeStyle.
             this.Control.SetControlStatusChangeDelegate(new SetEmbeddedControlStatus(this.ChangeStyle));
+            if (base.Expanded)
+            {
+                ExpandedEarlier = true;
+                this.Control.LoadData();
+            }
         }
 
         /// <summary>
