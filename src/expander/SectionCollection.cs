@@ -28,10 +28,10 @@ namespace com.ibm.team.foundation.ui.usercontrols.expander
             // Materialized first because the query is lazy over Items, which the Move calls below
             // change. Items are moved in sorted order, so all earlier positions are already final:
             // priorities [1,3,2] become [3,1,2], then [3,2,1].
-            System.Collections.Generic.List<AbstractExpanderItem> labelsSorted = sortedItems.ToList<AbstractExpanderItem>();
-            foreach (AbstractExpanderItem item in labelsSorted)
+            System.Collections.Generic.List<AbstractExpanderItem> sortedList = sortedItems.ToList<AbstractExpanderItem>();
+            foreach (AbstractExpanderItem item in sortedList)
             {
-                this.Move(this.IndexOf(item), labelsSorted.IndexOf(item));
+                this.Move(this.IndexOf(item), sortedList.IndexOf(item));
             }
         }
 
